@@ -11,8 +11,8 @@ internal sealed class _SmallBasicProgram
         SmallBasicApplication.BeginProgram();
         TextWindow.Write("自然数を入れてください.");
         n = TextWindow.Read();
-        // Loops until n equals 1; with input 6 it prints 3, 10, 5, 16, 8, 4, 2, 1.
-        while (Primitive.ConvertToBoolean(n != 1))
+        // Loops while n > 1; with input 6 it prints 3, 10, 5, 16, 8, 4, 2, 1.
+        while (Primitive.ConvertToBoolean(n > 1))
         {
             // Remainder 0 means even, which selects halving below.
             r = Math.Remainder(n, 2);
