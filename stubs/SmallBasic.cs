@@ -17,7 +17,7 @@ namespace Microsoft.SmallBasic.Library
 
     public static class Math
     {
-        public static Primitive Remainder(Primitive dividend, Primitive divisor) => (decimal)dividend % divisor;
+        public static Primitive Remainder(Primitive dividend, Primitive divisor) => dividend % divisor;
     }
 
     public static class TextWindow
